@@ -322,13 +322,13 @@ namespace HTMLFileSpin
             //対象ファイルが存在しているかを確認
             string currentFolder = Directory.GetCurrentDirectory();
 
-            if (!File.Exists(currentFolder + "\\" + initFilename))
+            if (!File.Exists(currentFolder + Path.DirectorySeparatorChar + initFilename))
             {
-                File.Create(currentFolder + "\\" + initFilename);
+                File.Create(currentFolder + Path.DirectorySeparatorChar + initFilename);
             }
 
             StreamWriter savefile;
-            savefile = new StreamWriter(currentFolder + "\\" + initFilename, false);
+            savefile = new StreamWriter(currentFolder + Path.DirectorySeparatorChar + initFilename, false);
             savefile.Write(RecentlyFile);
 
             savefile.Close();
@@ -460,10 +460,10 @@ namespace HTMLFileSpin
                     if (sPath == "")
                     {
                         sPath = Directory.GetCurrentDirectory();
-                        if (!Directory.Exists(sPath + "\\html"))
-                            Directory.CreateDirectory(sPath + "\\html");//htmlフォルダが作られていなければ作る
+                        if (!Directory.Exists(sPath + Path.DirectorySeparatorChar + "html"))
+                            Directory.CreateDirectory(sPath + Path.DirectorySeparatorChar + "html");//htmlフォルダが作られていなければ作る
 
-                        sPath += "\\html";
+                        sPath += Path.DirectorySeparatorChar + "html";
                     }
 
                     if (rb_AllFolder.Checked || rb_Folder_All.Checked || rb_Folder.Checked)
@@ -473,7 +473,7 @@ namespace HTMLFileSpin
                         {
                             his += "../";
                             int hisLength = 0;  //CSSとスクリプト配置用の変数
-                            hisLength = txt_FolderPath.Text.Length - txt_FolderPath.Text.Replace("\\", "").Length;
+                            hisLength = txt_FolderPath.Text.Length - txt_FolderPath.Text.Replace(Path.DirectorySeparatorChar.ToString(), "").Length;
                             for (int i = 0; i < hisLength; i++)
                             {
                                 his += "../";
@@ -486,13 +486,13 @@ namespace HTMLFileSpin
                             {
                                 if (txt_FolderPath.Text != "")
                                 {
-                                    if (!Directory.Exists(sPath + "\\" + txt_FolderPath.Text))
-                                        Directory.CreateDirectory(sPath + "\\" + txt_FolderPath.Text);//使用フォルダが作られていなければ作る
+                                    if (!Directory.Exists(sPath + Path.DirectorySeparatorChar + txt_FolderPath.Text))
+                                        Directory.CreateDirectory(sPath + Path.DirectorySeparatorChar + txt_FolderPath.Text);//使用フォルダが作られていなければ作る
 
-                                    sPath += "\\" + txt_FolderPath.Text;      //使用フォルダを保存
+                                    sPath += Path.DirectorySeparatorChar + txt_FolderPath.Text;      //使用フォルダを保存
 
                                     //コピー元フォルダ追加
-                                    rPath = rPath + "\\" + txt_FolderPath.Text;
+                                    rPath = rPath + Path.DirectorySeparatorChar + txt_FolderPath.Text;
                                 }
                                 else
                                 {
@@ -520,14 +520,14 @@ namespace HTMLFileSpin
                         {
                             ProDialog.Show();
 
-                            text_Path = txt_AllFolderPath.Text + "\\" + txt_PageFile.Text;
-                            string html_Path = sPath + "\\" + System.IO.Path.GetDirectoryName(txt_PageFile.Text) + "\\" + System.IO.Path.GetFileName(txt_PageFile.Text);
+                            text_Path = txt_AllFolderPath.Text + Path.DirectorySeparatorChar + txt_PageFile.Text;
+                            string html_Path = sPath + Path.DirectorySeparatorChar + System.IO.Path.GetDirectoryName(txt_PageFile.Text) + Path.DirectorySeparatorChar + System.IO.Path.GetFileName(txt_PageFile.Text);
                             //作成するフォルダーを作成
                             if (!Directory.Exists(System.IO.Path.GetDirectoryName(html_Path)))
                                 Directory.CreateDirectory(System.IO.Path.GetDirectoryName(html_Path));
                             //CSSとスクリプト配置用の変数
                             int hisLength = 0;
-                            hisLength = txt_PageFile.Text.Length - txt_PageFile.Text.Replace("\\", "").Length;
+                            hisLength = txt_PageFile.Text.Length - txt_PageFile.Text.Replace(Path.DirectorySeparatorChar.ToString(), "").Length;
                             for (int i = 0; i < hisLength; i++)
                             {
                                 his += "../";
@@ -541,8 +541,8 @@ namespace HTMLFileSpin
                             {
                                 add_HsExt = System.IO.Path.GetExtension(txt_PageFile.Text).Remove(ret, 3);//拡張子を削る
 
-                                text_Path = txt_AllFolderPath.Text + "\\" + txt_PageFile.Text;
-                                html_Path = sPath + "\\" + System.IO.Path.GetDirectoryName(txt_PageFile.Text) + "\\" + System.IO.Path.GetFileNameWithoutExtension(html_Path) + add_HsExt;
+                                text_Path = txt_AllFolderPath.Text + Path.DirectorySeparatorChar + txt_PageFile.Text;
+                                html_Path = sPath + Path.DirectorySeparatorChar + System.IO.Path.GetDirectoryName(txt_PageFile.Text) + Path.DirectorySeparatorChar + System.IO.Path.GetFileNameWithoutExtension(html_Path) + add_HsExt;
 
                                 ProDialog.progress_DataSet();
                                 html_Making_Start(text_Path, html_Path, ProDialog);
@@ -624,24 +624,24 @@ namespace HTMLFileSpin
                      if (flg > 0) fTrim = System.IO.Path.GetExtension(file.ToString()).Remove(flg, 3);//拡張子を削る
                      fTrim += "_hs";
 
-                     if ( File.Exists(OutputFolderPath+"\\" + file.ToString()))
+                     if ( File.Exists(OutputFolderPath+Path.DirectorySeparatorChar + file.Name))
                         {
                             //ファイル属性チェック読み込み専用ファイルは無視する
-                        if ((File.GetAttributes(OutputFolderPath + "\\" + file.ToString()) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
+                        if ((File.GetAttributes(OutputFolderPath + Path.DirectorySeparatorChar + file.Name) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                             {
-                                pFrm.txtMessage(FolderPath + file.ToString() + "はアクセス不可のため、コピーできませんでした。" + Environment.NewLine);
+                                pFrm.txtMessage(FolderPath + file.Name + "はアクセス不可のため、コピーできませんでした。" + Environment.NewLine);
                             }
                          else if ((System.IO.Path.GetExtension(file.ToString()) != fTrim || System.IO.Path.GetExtension(file.ToString()) == "._hs") && (System.IO.Path.GetExtension(file.ToString()) != ".hspj" || System.IO.Path.GetExtension(file.ToString()) != ".hstp"))
                             {
                                 //強制上書き
-                                File.Copy(FolderPath + "\\" + file.ToString(),OutputFolderPath + "\\" + file.ToString(), true);
+                                File.Copy(FolderPath + Path.DirectorySeparatorChar + file.Name,OutputFolderPath + Path.DirectorySeparatorChar + file.Name, true);
                             }
                         }
                         else if (System.IO.Path.GetExtension(file.ToString()) != fTrim || System.IO.Path.GetExtension(file.ToString()) == "._hs")
                         {
                         if (System.IO.Path.GetExtension(file.ToString()) != ".hspj" || System.IO.Path.GetExtension(file.ToString()) != ".hstp")
                             {
-                                File.Copy(FolderPath + "\\" + file.ToString(), OutputFolderPath + "\\" + file.ToString(), true);
+                                File.Copy(FolderPath + Path.DirectorySeparatorChar + file.Name, OutputFolderPath + Path.DirectorySeparatorChar + file.Name, true);
                             }
 
                         }
@@ -657,7 +657,7 @@ namespace HTMLFileSpin
 
                         foreach (string files2 in NoConverFile)
                         {
-                            if (FolderPath + "\\" + file.ToString() == files2) return;     //ダメならスルー
+                            if (FolderPath + Path.DirectorySeparatorChar + file.Name == files2) return;     //ダメならスルー
                         }
                     //実際の処理
                      fTrim = System.IO.Path.GetExtension(file.ToString());//拡張子を取る
@@ -668,8 +668,8 @@ namespace HTMLFileSpin
                      if (System.IO.Path.GetExtension(file.ToString()) == fTrim)
                      {
                          fTrim = System.IO.Path.GetExtension(file.ToString()).Remove(flg, 3);//拡張子を削る
-                         string text_Path = FolderPath + "\\" + file.ToString();  //コピー元ファイル
-                         string html_Path = OutputFolderPath + "\\" + System.IO.Path.GetFileNameWithoutExtension(text_Path) + fTrim;  //コピー先ファイル
+                         string text_Path = FolderPath + Path.DirectorySeparatorChar + file.Name;  //コピー元ファイル
+                         string html_Path = OutputFolderPath + Path.DirectorySeparatorChar + System.IO.Path.GetFileNameWithoutExtension(text_Path) + fTrim;  //コピー先ファイル
                          html_Making_Start(text_Path, html_Path, pFrm);
                      }
                  }
@@ -689,19 +689,19 @@ namespace HTMLFileSpin
                         //変換除外するフォルダーを検索
                             foreach (string files2 in NoConverFld)
                             {
-                                if (FolderPath + "\\" + d.ToString() == files2) return;     //ダメならスルー
+                                if (FolderPath + Path.DirectorySeparatorChar + d.Name == files2) return;     //ダメならスルー
                             }
 
 
-                        if (txt_OutputFolderPath.Text != FolderPath + "\\" + d.ToString())   //出力先フォルダはスルー
+                        if (txt_OutputFolderPath.Text != FolderPath + Path.DirectorySeparatorChar + d.Name)   //出力先フォルダはスルー
                         {
                             //対象の作成フォルダー無ければ作る
-                            if (!Directory.Exists(OutputFolderPath + "\\" + d.ToString()))
-                                Directory.CreateDirectory(OutputFolderPath + "\\" + d.ToString());
+                            if (!Directory.Exists(OutputFolderPath + Path.DirectorySeparatorChar + d.Name))
+                                Directory.CreateDirectory(OutputFolderPath + Path.DirectorySeparatorChar + d.Name);
 
 
                             //フォルダーでも再起呼出し	検索、作成対象のフォルダーもフルパス
-                            search_Foldar(OutputFolderPath + "\\" + d.ToString(), FolderPath + "\\" + d.ToString(),pFrm);
+                            search_Foldar(OutputFolderPath + Path.DirectorySeparatorChar + d.Name, FolderPath + Path.DirectorySeparatorChar + d.Name,pFrm);
                             his = his.Remove(0,3);
                         }
                     }
@@ -780,13 +780,13 @@ namespace HTMLFileSpin
                 if (FileExt == ".hstp")
                 {
                     html_Filename = System.IO.Path.GetFileNameWithoutExtension(html_Filename);
-                    html_Filename = htmlFileName + "\\" + html_Filename + ".html";
+                    html_Filename = htmlFileName + Path.DirectorySeparatorChar + html_Filename + ".html";
                     MainTepl = 1;
                 }
 
                 //CSS、JS、url置き換え用
                 his_dir = htmlFileName.Replace(txt_OutputFolderPath.Text, "");
-                his_dir = his_dir.Replace("\\", "/") + "/";//\\を/に変換する
+                his_dir = his_dir.Replace(Path.DirectorySeparatorChar.ToString(), "/") + "/";//\\を/に変換する
                 his_dir = his_dir.Remove(0, 1);
                 //htmlファイル名を取る
                 his_file = System.IO.Path.GetFileName(html_Filename);
@@ -1472,7 +1472,7 @@ namespace HTMLFileSpin
 
             if (ReadFilePath != "")
             {
-                txt_NoConvert.Text += txt_AllFolderPath.Text + "\\" + ReadFilePath + Environment.NewLine;
+                txt_NoConvert.Text += txt_AllFolderPath.Text + Path.DirectorySeparatorChar + ReadFilePath + Environment.NewLine;
                 change_flg = 1;
             }
         }
@@ -1502,9 +1502,9 @@ namespace HTMLFileSpin
             string line = "";
 
             string currentFolder = Directory.GetCurrentDirectory();	//対象ファイルが存在しているかを確認
-            if (File.Exists(currentFolder + "\\" + initFilename))
+            if (File.Exists(currentFolder + Path.DirectorySeparatorChar + initFilename))
             {
-                StreamReader col_open = new StreamReader(currentFolder + "\\" + initFilename);
+                StreamReader col_open = new StreamReader(currentFolder + Path.DirectorySeparatorChar + initFilename);
 
                 while (col_open.Peek() > -1)        //末尾まで繰り返す
                 {
@@ -1546,14 +1546,14 @@ namespace HTMLFileSpin
             {
 
                 //ファイルが無ければ新規で作成
-                if (!File.Exists(currentFolder + "\\" + initFilename))
+                if (!File.Exists(currentFolder + Path.DirectorySeparatorChar + initFilename))
                 {
                     txt_First += "ProjectFile=" + Environment.NewLine;
                     txt_First += ProjectFilePath + Environment.NewLine;
                     txt_First += "ProjectFile=" + Environment.NewLine;
 
                     StreamWriter savefile;
-                    savefile = new StreamWriter(currentFolder + "\\" + initFilename, false);
+                    savefile = new StreamWriter(currentFolder + Path.DirectorySeparatorChar + initFilename, false);
                     savefile.Write(txt_First);
                     savefile.Close();
 
@@ -1564,7 +1564,7 @@ namespace HTMLFileSpin
                 }
                 else
                 {   //ファイルがある場合は終了パスを上に移して重複を削除
-                    StreamReader col_open = new StreamReader(currentFolder + "\\" + initFilename);
+                    StreamReader col_open = new StreamReader(currentFolder + Path.DirectorySeparatorChar + initFilename);
 
                     while (col_open.Peek() > -1)        //末尾まで繰り返す
                     {
@@ -1614,7 +1614,7 @@ namespace HTMLFileSpin
                     }
 
                     StreamWriter savefile;
-                    savefile = new StreamWriter(currentFolder + "\\" + initFilename, false);
+                    savefile = new StreamWriter(currentFolder + Path.DirectorySeparatorChar + initFilename, false);
                     savefile.Write(txt_Finish);
                     savefile.Close();
 
