@@ -631,7 +631,7 @@ namespace HTMLFileSpin
                             {
                                 pFrm.txtMessage(FolderPath + file.Name + "はアクセス不可のため、コピーできませんでした。" + Environment.NewLine);
                             }
-                         else if ((System.IO.Path.GetExtension(file.ToString()) != fTrim || System.IO.Path.GetExtension(file.ToString()) == "._hs") && (System.IO.Path.GetExtension(file.ToString()) != ".hspj" || System.IO.Path.GetExtension(file.ToString()) != ".hstp"))
+                         else if ((System.IO.Path.GetExtension(file.ToString()) != fTrim || System.IO.Path.GetExtension(file.ToString()) == "._hs") && (System.IO.Path.GetExtension(file.ToString()) != ".hspj" && System.IO.Path.GetExtension(file.ToString()) != ".hstp"))
                             {
                                 //強制上書き
                                 File.Copy(FolderPath + Path.DirectorySeparatorChar + file.Name,OutputFolderPath + Path.DirectorySeparatorChar + file.Name, true);
@@ -639,7 +639,7 @@ namespace HTMLFileSpin
                         }
                         else if (System.IO.Path.GetExtension(file.ToString()) != fTrim || System.IO.Path.GetExtension(file.ToString()) == "._hs")
                         {
-                        if (System.IO.Path.GetExtension(file.ToString()) != ".hspj" || System.IO.Path.GetExtension(file.ToString()) != ".hstp")
+                        if (System.IO.Path.GetExtension(file.ToString()) != ".hspj" && System.IO.Path.GetExtension(file.ToString()) != ".hstp")
                             {
                                 File.Copy(FolderPath + Path.DirectorySeparatorChar + file.Name, OutputFolderPath + Path.DirectorySeparatorChar + file.Name, true);
                             }
@@ -655,10 +655,7 @@ namespace HTMLFileSpin
 
                     //変換除外するファイルを検索
 
-                        foreach (string files2 in NoConverFile)
-                        {
-                            if (FolderPath + Path.DirectorySeparatorChar + file.Name == files2) return;     //ダメならスルー
-                        }
+                        if (NoConverFile.Contains(FolderPath + Path.DirectorySeparatorChar + file.Name)) continue;     //ダメならスルー
                     //実際の処理
                      fTrim = System.IO.Path.GetExtension(file.ToString());//拡張子を取る
                      flg = fTrim.LastIndexOf("_hs");// _hsがあるかチェック
@@ -687,10 +684,7 @@ namespace HTMLFileSpin
                         if (pFrm.btn_cancel_flg == 1) return;
 
                         //変換除外するフォルダーを検索
-                            foreach (string files2 in NoConverFld)
-                            {
-                                if (FolderPath + Path.DirectorySeparatorChar + d.Name == files2) return;     //ダメならスルー
-                            }
+                            if (NoConverFld.Contains(FolderPath + Path.DirectorySeparatorChar + d.Name)) continue;     //ダメならスルー
 
 
                         if (txt_OutputFolderPath.Text != FolderPath + Path.DirectorySeparatorChar + d.Name)   //出力先フォルダはスルー
