@@ -1648,7 +1648,7 @@ namespace HTMLFileSpin
             // テキストボックスから行のリストを取得
             List<string> listLine = new List<string>(txt_NoConvert.Lines);
             // 選択行の削除
-            listLine.RemoveAt(txt_NoConvert.GetLineFromCharIndex(txt_NoConvert.SelectionStart));
+            listLine.RemoveAt(txt_NoConvert.Text.Substring(0, txt_NoConvert.SelectionStart).Split('\n').Length - 1);
 
             for (int i = 0; i < listLine.Count - 1; i++)
             {
