@@ -34,11 +34,10 @@ namespace HTMLFileSpin.Tests
         }
 
         //Programと同じくメインウィンドウを作って表示
-        public HTMLFileSpin Start()
+        public void Start()
         {
             Form = new HTMLFileSpin();
             Form.Show();
-            return Form;
         }
 
         public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
@@ -108,11 +107,11 @@ namespace HTMLFileSpin.Tests
         //作業フォルダー内のファイル
         public string Full(string rel) => Path.Combine(Dir, rel.Replace('/', Sep));
 
-        public string Write(string rel, string text, Encoding enc = null)
+        public string Write(string rel, string text)
         {
             string path = Full(rel);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, text, enc ?? Sjis);
+            File.WriteAllText(path, text, Sjis);    //入力はShift_JIS
             return path;
         }
 
