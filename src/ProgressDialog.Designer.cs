@@ -94,6 +94,7 @@ namespace HTMLFileSpin
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "ホームページ作成";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ProgressDialog_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
 

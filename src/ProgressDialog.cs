@@ -6,7 +6,7 @@ namespace HTMLFileSpin
     //ホームページ作成中のダイアログ
     public partial class ProgressDialog : Form
     {
-        //キャンセルボタンが押されたら1
+        //閉じられたら1（キャンセルボタン、エラー）
         public int btn_cancel_flg = 0;
 
         public ProgressDialog()
@@ -31,8 +31,13 @@ namespace HTMLFileSpin
         //キャンセル　作成を止めて閉じる
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
-            btn_cancel_flg = 1;
             Close();
+        }
+
+        //閉じられたら作成を止める
+        private void ProgressDialog_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            btn_cancel_flg = 1;
         }
     }
 }

@@ -209,6 +209,22 @@ namespace HTMLFileSpin.Tests
             }
         }
 
+        [Fact]
+        public void An_error_that_closes_the_progress_dialog_ends_the_run_with_one_dialog()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Write("site/index.html_hs", "-main-\n<p>本文</p>\n");
+                ui.Write("site/a.html_hs", "-main-\n<p>本文</p>\n");
+                ui.Write("site/sub/page.html_hs", "-main-\n<p>本文</p>\n");
+                ui.Start();
+                ui.Project();    //テンプレートは選択済みで、ファイル名は空
+                ui.Make(Ui.OK);
+                Assert.Equal(new[] { "確認", "エラー502" }, ui.Seen);
+                Assert.Empty(Made(ui));
+            }
+        }
+
         [Theory]
         [InlineData("rb_AllFolder", "txt_AllFolderPath")]
         [InlineData("rb_Folder", "txt_FolderPath")]
