@@ -83,9 +83,10 @@ namespace HTMLFileSpin
             string line = "";
             if (OpenProjectFilePath != "")
             {
+                StreamReader openfile = null;
                 try
                 {
-                    StreamReader openfile = new StreamReader(OpenProjectFilePath, sfnc.selectCharEnc("Shift_JIS"));
+                    openfile = new StreamReader(OpenProjectFilePath, sfnc.selectCharEnc("Shift_JIS"));
                     ClearTextBox(this);
                     //すべてのチェック外す
                     clsCheckBox(this);
@@ -198,6 +199,10 @@ namespace HTMLFileSpin
                 catch (Exception ex)
                 {
                     sfnc.dialogWindow("エラー:102", ex.Message, "stop", "Error", 1);
+                }
+                finally
+                {
+                    if (openfile != null) openfile.Close();    //読み込みエラーでも閉じる
                 }
 
             }
@@ -406,7 +411,8 @@ namespace HTMLFileSpin
                 if (sfnc.dialogWindow("確認", "HTMLファイルの作成を開始しますか？\n", "", "Question"))
                 {
 
-                    //ヘッダー、フッター、パーツをメモリに格納
+                    //ヘッダー、フッター、パーツをメモリに格納　前の作成の内容は残さない
+                    header = footer = parts1 = parts2 = "";
                     //ヘッダーファイル変数にヘッダーファイルを格納
                     if (chk_Header.Checked && txt_HeaderFile.Text != "")
                     {
@@ -734,12 +740,13 @@ namespace HTMLFileSpin
         //ここからメインのコード**********************************************
         public void html_Making_Start(string text_Filename, string html_Filename,ProgressDialog pFrm)
         {
+            StreamReader sr = null;    //ファイルの読み込み　エラーでも閉じる
             try
             {
                 //テンプレートとヘッダー等は変換を行わない
                 if (System.IO.Path.GetFileName(text_Filename) == System.IO.Path.GetFileName(txt_TemplateFile.Text) || System.IO.Path.GetFileName(text_Filename) == System.IO.Path.GetFileName(txt_HeaderFile.Text) || System.IO.Path.GetFileName(text_Filename) == System.IO.Path.GetFileName(txt_Parts1File.Text) || System.IO.Path.GetFileName(text_Filename) == System.IO.Path.GetFileName(txt_Parts2File.Text) || System.IO.Path.GetFileName(text_Filename) == System.IO.Path.GetFileName(txt_FooterFile.Text)) { return; }
 
-                StreamReader sr,sr2;    //ファイルの読み込み
+                StreamReader sr2;    //ファイルの読み込み
                 string line = "";   //一行抜き出し用
                 string mainHTML = "";//読み出したファイル
                 int repFlg = 0;     //置換え文字チェック用
@@ -764,6 +771,8 @@ namespace HTMLFileSpin
                 string fl_parts1 = "";   //パーツ1用
                 string fl_parts2 = "";   //パーツ2用
                 string fl_footer = "";   //フッター用
+                //このページで使う内容　個別指定が無ければプロジェクトの内容
+                string page_header = header, page_parts1 = parts1, page_parts2 = parts2, page_footer = footer;
 
                 //main自体がテンプレートか
                 int MainTepl = 0;
@@ -809,7 +818,7 @@ namespace HTMLFileSpin
                                 if (chk_Header.Checked)
                                 {
                                     sr2 = new StreamReader(fl_header, enc_input);
-                                    header = sr2.ReadToEnd();
+                                    page_header = sr2.ReadToEnd();
                                     sr2.Close();
                                 }
                             }
@@ -819,7 +828,7 @@ namespace HTMLFileSpin
                                 if (chk_Parts1.Checked)
                                 {
                                     sr2 = new StreamReader(fl_parts1, enc_input);
-                                    parts1 = sr2.ReadToEnd();
+                                    page_parts1 = sr2.ReadToEnd();
                                     sr2.Close();
                                 }
                             }
@@ -829,7 +838,7 @@ namespace HTMLFileSpin
                                 if (chk_Parts2.Checked)
                                 {
                                     sr2 = new StreamReader(fl_parts2, enc_input);
-                                    parts2 = sr2.ReadToEnd();
+                                    page_parts2 = sr2.ReadToEnd();
                                     sr2.Close();
                                 }
                             }
@@ -839,7 +848,7 @@ namespace HTMLFileSpin
                                 if (chk_Footer.Checked)
                                 {
                                     sr2 = new StreamReader(fl_footer, enc_input);
-                                    footer = sr2.ReadToEnd();
+                                    page_footer = sr2.ReadToEnd();
                                     sr2.Close();
                                 }
                             }
@@ -928,25 +937,25 @@ namespace HTMLFileSpin
                     line = hsf.ReadLine();     //一行取り出し
                     if (line.IndexOf("{/header}") >= 0)
                     { //ヘッダー
-                        if (chk_Header.Checked) myhtml += line.Replace("{/header}", header);
+                        if (chk_Header.Checked) myhtml += line.Replace("{/header}", page_header);
                         else myhtml += line.Replace("{/header}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/footer}") >= 0)
                     {
-                        if (chk_Footer.Checked) myhtml += line.Replace("{/footer}", footer);  //フッター
+                        if (chk_Footer.Checked) myhtml += line.Replace("{/footer}", page_footer);  //フッター
                         else myhtml += line.Replace("{/footer}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/parts1}") >= 0)
                     {
-                        if (chk_Parts1.Checked) myhtml += line.Replace("{/parts1}", parts1);
+                        if (chk_Parts1.Checked) myhtml += line.Replace("{/parts1}", page_parts1);
                         else myhtml += line.Replace("{/parts1}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/parts2}") >= 0)
                     {
-                        if (chk_Parts2.Checked) myhtml += line.Replace("{/parts2}", parts2);
+                        if (chk_Parts2.Checked) myhtml += line.Replace("{/parts2}", page_parts2);
                         else myhtml += line.Replace("{/parts2}", "");
                         repFlg = 1;
                     }
@@ -967,25 +976,25 @@ namespace HTMLFileSpin
                     line = hsf.ReadLine();     //一行取り出し
                     if (line.IndexOf("{/header}") >= 0)
                     { //ヘッダー
-                        if (chk_Header.Checked) myhtml += line.Replace("{/header}", header);
+                        if (chk_Header.Checked) myhtml += line.Replace("{/header}", page_header);
                         else myhtml += line.Replace("{/header}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/footer}") >= 0)
                     {
-                        if (chk_Footer.Checked) myhtml += line.Replace("{/footer}", footer);  //フッター
+                        if (chk_Footer.Checked) myhtml += line.Replace("{/footer}", page_footer);  //フッター
                         else myhtml += line.Replace("{/footer}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/parts1}") >= 0)
                     {
-                        if (chk_Parts1.Checked) myhtml += line.Replace("{/parts1}", parts1);
+                        if (chk_Parts1.Checked) myhtml += line.Replace("{/parts1}", page_parts1);
                         else myhtml += line.Replace("{/parts1}", "");
                         repFlg = 1;
                     }
                     if (line.IndexOf("{/parts2}") >= 0)
                     {
-                        if (chk_Parts2.Checked) myhtml += line.Replace("{/parts2}", parts2);
+                        if (chk_Parts2.Checked) myhtml += line.Replace("{/parts2}", page_parts2);
                         else myhtml += line.Replace("{/parts2}", "");
                         repFlg = 1;
                     }
@@ -1073,7 +1082,7 @@ namespace HTMLFileSpin
                     //画像パス　外部URLならそのまま
                     if (line.IndexOf("{/img-path}") >= 0)
                     {
-                        if (txt_IMGPath.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/img-path}", txt_IMGPath.Text) + "\n";
+                        if (txt_IMGPath.Text.IndexOf("http://") >= 0 || txt_IMGPath.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/img-path}", txt_IMGPath.Text) + "\n";
                         else if (txt_IMGPath.Text == "") myhtml += line.Replace("{/img-path}", "") + "\n";
                         else myhtml += line.Replace("{/img-path}", "./" + his + txt_IMGPath.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1082,7 +1091,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/css-file}") >= 0)
                     {
                         if (fl_cssfile != "") myhtml += line.Replace("{/css-file}", fl_cssfile) + "\n";
-                        else if (txt_CSSFile.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/css-file}", txt_CSSFile.Text) + "\n";
+                        else if (txt_CSSFile.Text.IndexOf("http://") >= 0 || txt_CSSFile.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/css-file}", txt_CSSFile.Text) + "\n";
                         else if (txt_CSSFile.Text == "") myhtml += line.Replace("{/css-file}", "") + "\n";
                         else myhtml += line.Replace("{/css-file}", "./" + his + txt_CSSFile.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1091,7 +1100,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/css-path}") >= 0)
                     {
                         if (fl_csspath != "") myhtml += line.Replace("{/css-path}", fl_csspath) + "\n";
-                        else if (txt_CSSPath.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/css-path}", txt_CSSPath.Text) + "\n";
+                        else if (txt_CSSPath.Text.IndexOf("http://") >= 0 || txt_CSSPath.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/css-path}", txt_CSSPath.Text) + "\n";
                         else if (txt_CSSPath.Text == "") myhtml += line.Replace("{/css-path}", "") + "\n";
                         else myhtml += line.Replace("{/css-path}", "./" + his + txt_CSSPath.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1100,7 +1109,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/js-file}") >= 0)
                     {
                         if (fl_jsfile != "") myhtml += line.Replace("{/js-file}", fl_jsfile) + "\n";
-                        else if (txt_JSFile.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/js-file}", txt_JSFile.Text) + "\n";
+                        else if (txt_JSFile.Text.IndexOf("http://") >= 0 || txt_JSFile.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/js-file}", txt_JSFile.Text) + "\n";
                         else if (txt_JSFile.Text == "") myhtml += line.Replace("{/js-file}", "") + "\n";
                         else myhtml += line.Replace("{/js-file}", "./" + his + txt_JSFile.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1109,7 +1118,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/js-path}") >= 0)
                     {
                         if (fl_jspath != "") myhtml += line.Replace("{/js-path}", fl_jspath) + "\n";
-                        else if (txt_JSPath.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/js-path}", txt_JSPath.Text) + "\n";
+                        else if (txt_JSPath.Text.IndexOf("http://") >= 0 || txt_JSPath.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/js-path}", txt_JSPath.Text) + "\n";
                         else if (txt_JSPath.Text == "") myhtml += line.Replace("{/js-path}", "") + "\n";
                         else myhtml += line.Replace("{/js-path}", "./" + his + txt_JSPath.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1118,7 +1127,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/url}") >= 0)
                     {
                         if (fl_url != "") myhtml += line.Replace("{/url}", fl_url) + "\n";
-                        else if (txt_URL.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/url}", txt_URL.Text) + "\n";
+                        else if (txt_URL.Text.IndexOf("http://") >= 0 || txt_URL.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/url}", txt_URL.Text) + "\n";
                         else if (txt_URL.Text == "") myhtml += line.Replace("{/url}", "") + "\n";
                         else myhtml += line.Replace("{/url}", "./" + his + txt_URL.Text.Replace("./", "")) + "\n";
                         repFlg = 1;
@@ -1127,7 +1136,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/url-dir}") >= 0)
                     {
                         if (fl_url != "") myhtml += line.Replace("{/url-dir}", fl_url + his_dir) + "\n";
-                        else if (txt_URL.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/url-dir}", txt_URL.Text + his_dir) + "\n";
+                        else if (txt_URL.Text.IndexOf("http://") >= 0 || txt_URL.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/url-dir}", txt_URL.Text + his_dir) + "\n";
                         else if (txt_URL.Text == "") myhtml += line.Replace("{/url-dir}", "") + "\n";
                         else myhtml += line.Replace("{/url-dir}", "./" + his + txt_URL.Text.Replace("./", "") + his_dir) + "\n";
                         repFlg = 1;
@@ -1136,7 +1145,7 @@ namespace HTMLFileSpin
                     if (line.IndexOf("{/url-file}") >= 0)
                     {
                         if (fl_url != "") myhtml += line.Replace("{/url-file}", fl_url + his_dir + his_file) + "\n";
-                        else if (txt_URL.Text.IndexOf("http://") >= 0) myhtml += line.Replace("{/url-file}", txt_URL.Text + his_dir + his_file) + "\n";
+                        else if (txt_URL.Text.IndexOf("http://") >= 0 || txt_URL.Text.IndexOf("https://") >= 0) myhtml += line.Replace("{/url-file}", txt_URL.Text + his_dir + his_file) + "\n";
                         else if (txt_URL.Text == "") myhtml += line.Replace("{/url-file}", "") + "\n";
                         else myhtml += line.Replace("{/url-file}", "./" + his + txt_URL.Text.Replace("./", "") + his_dir + his_file) + "\n";
                         repFlg = 1;
@@ -1208,6 +1217,10 @@ namespace HTMLFileSpin
                 pFrm.Worker.CancelAsync();
                 pFrm.Close();
                 sfnc.dialogWindow("エラー502", ex.Message, "stop", "Error", 1);
+            }
+            finally
+            {
+                if (sr != null) sr.Close();
             }
         }//end void html_Making_Start
 

@@ -147,6 +147,9 @@ namespace HTMLFileSpin.Tests
                 ui.Write("parts/footer.html", "<p>フッター</p>");
                 ui.Write("site/index.html_hs", "-main-\n-hstag-\n{/title}=トップ\n-hstag-\n<p>本文</p>\n");
                 ui.Write("site/img/logo.png", "png");
+                ui.Write("parts/own.html", "<h1>個別</h1>\n");    //このページだけのヘッダー
+                ui.Write("site/own.html_hs", "-main-\n-hstag-\n{/header}=" + ui.Full("parts/own.html") + "\n-hstag-\n<p>個別</p>\n");
+                ui.Write("site/sub/later.html_hs", "-main-\n<p>後</p>\n");
                 ui.Start();
                 ui.Project();
                 ui.Set("txt_TemplateFile", ui.Full("parts/template.html"));
@@ -157,8 +160,14 @@ namespace HTMLFileSpin.Tests
 
                 Assert.Equal(new[] { "確認" }, ui.Seen);
                 Assert.Equal("<title>トップ</title>\n<h1>見出し</h1>\n<p>本文</p>\n<p>フッター</p>\n", ui.Read("out/index.html").Replace("\r", "").TrimEnd('\n') + "\n");
+                Assert.Contains("<h1>個別</h1>", ui.Read("out/own.html"));
+                Assert.Contains("<h1>見出し</h1>", ui.Read("out/sub/later.html"));
                 Assert.True(File.Exists(ui.Full("out/img/logo.png")));
                 Assert.False(File.Exists(ui.Full("out/index.html_hs")));
+
+                ui.Set("txt_HeaderFile", "");    //ヘッダーをやめたら前の作成のヘッダーは残らない
+                ui.Make();
+                Assert.DoesNotContain("見出し", ui.Read("out/sub/later.html"));
             }
         }
 

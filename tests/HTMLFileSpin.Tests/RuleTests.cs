@@ -75,7 +75,7 @@ namespace HTMLFileSpin.Tests
         {
             using (var ui = new Ui())
             {
-                const string tags = "{/title}\n{/css-file}\n{/js-file}\n{/img-path}\n{/url-dir}\n";
+                const string tags = "{/title}\n{/css-file}\n{/js-file}\n{/img-path}\n{/url-dir}\n{/js-path}\n";
                 ui.Write("site/sub/own.html_hs", "-hstag-\n{/title}=ページの題\n{/css-file}=own.css\n-hstag-\n" + tags);
                 ui.Write("site/sub/plain.html_hs", tags);
                 ui.Start();
@@ -85,11 +85,12 @@ namespace HTMLFileSpin.Tests
                 ui.Set("txt_JSFile", "./js/a.js");
                 ui.Set("txt_IMGPath", "img/");
                 ui.Set("txt_URL", "http://www.example/");
+                ui.Set("txt_JSPath", "https://cdn.example/js/");
                 ui.Make();
 
                 Assert.Equal(new[] { "ページの題", "own.css" }, Lines(ui, "sub/own.html").Take(2));
-                Assert.Equal(new[] { "サイトの題", "http://cdn.example/a.css", "./../js/a.js", "./../img/", "http://www.example/sub/" },
-                    Lines(ui, "sub/plain.html").Take(5));
+                Assert.Equal(new[] { "サイトの題", "http://cdn.example/a.css", "./../js/a.js", "./../img/", "http://www.example/sub/", "https://cdn.example/js/" },
+                    Lines(ui, "sub/plain.html").Take(6));
             }
         }
 
