@@ -1300,8 +1300,7 @@ namespace HTMLFileSpin
         private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //ヘルプファイルの表示
-            Control rectCon = (Control)this;
-            Help.ShowHelp(rectCon, helpProvider.HelpNamespace, HelpNavigator.Topic);
+            Help.ShowHelp(this, helpProvider.HelpNamespace, HelpNavigator.Topic);
 
         }
 
